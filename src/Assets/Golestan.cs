@@ -1,0 +1,85 @@
+using UnityEngine;
+
+public class Golestan : MonoBehaviour
+{
+    public RectTransform slideshow;
+    public RectTransform contect;
+    public bool istouch;
+    public RectTransform[] carpets;
+    void Start()
+    {
+        istouch = true;
+
+    }
+    void Update()
+    {
+        contect.sizeDelta = new Vector2(carpets[0].sizeDelta.y * 28, slideshow.sizeDelta.y);
+
+        carpets[0].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[1].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[2].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[3].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[4].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[5].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[6].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[7].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[8].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[9].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[10].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[11].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[12].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[13].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[14].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[15].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[16].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[17].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[18].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[19].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[20].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[21].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[22].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[23].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[24].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[25].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[26].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+        carpets[27].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
+
+
+
+
+        if (istouch)
+        {
+            carpets[0].position = new Vector2(0, slideshow.sizeDelta.y / 2);
+            carpets[1].position = new Vector2(carpets[0].sizeDelta.y, slideshow.sizeDelta.y / 2);
+            carpets[2].position = new Vector2(carpets[0].sizeDelta.y * 2, slideshow.sizeDelta.y / 2);
+            carpets[3].position = new Vector2(carpets[0].sizeDelta.y * 3, slideshow.sizeDelta.y / 2);
+            carpets[4].position = new Vector2(carpets[0].sizeDelta.y * 4, slideshow.sizeDelta.y / 2);
+            carpets[5].position = new Vector2(carpets[0].sizeDelta.y * 5, slideshow.sizeDelta.y / 2);
+            carpets[6].position = new Vector2(carpets[0].sizeDelta.y * 6, slideshow.sizeDelta.y / 2);
+            carpets[7].position = new Vector2(carpets[0].sizeDelta.y * 7, slideshow.sizeDelta.y / 2);
+            carpets[8].position = new Vector2(carpets[0].sizeDelta.y * 8, slideshow.sizeDelta.y / 2);
+            carpets[9].position = new Vector2(carpets[0].sizeDelta.y * 9, slideshow.sizeDelta.y / 2);
+            carpets[10].position = new Vector2(carpets[0].sizeDelta.y * 10, slideshow.sizeDelta.y / 2);
+            carpets[11].position = new Vector2(carpets[0].sizeDelta.y * 11, slideshow.sizeDelta.y / 2);
+            carpets[12].position = new Vector2(carpets[0].sizeDelta.y * 12, slideshow.sizeDelta.y / 2);
+            carpets[13].position = new Vector2(carpets[0].sizeDelta.y * 13, slideshow.sizeDelta.y / 2);
+            carpets[14].position = new Vector2(carpets[0].sizeDelta.y * 14, slideshow.sizeDelta.y / 2);
+            carpets[15].position = new Vector2(carpets[0].sizeDelta.y * 15, slideshow.sizeDelta.y / 2);
+            carpets[16].position = new Vector2(carpets[0].sizeDelta.y * 16, slideshow.sizeDelta.y / 2);
+            carpets[17].position = new Vector2(carpets[0].sizeDelta.y * 17, slideshow.sizeDelta.y / 2);
+            carpets[18].position = new Vector2(carpets[0].sizeDelta.y * 18, slideshow.sizeDelta.y / 2);
+            carpets[19].position = new Vector2(carpets[0].sizeDelta.y * 19, slideshow.sizeDelta.y / 2);
+            carpets[20].position = new Vector2(carpets[0].sizeDelta.y * 20, slideshow.sizeDelta.y / 2);
+            carpets[21].position = new Vector2(carpets[0].sizeDelta.y * 21, slideshow.sizeDelta.y / 2);
+            carpets[22].position = new Vector2(carpets[0].sizeDelta.y * 22, slideshow.sizeDelta.y / 2);
+            carpets[23].position = new Vector2(carpets[0].sizeDelta.y * 23, slideshow.sizeDelta.y / 2);
+            carpets[24].position = new Vector2(carpets[0].sizeDelta.y * 24, slideshow.sizeDelta.y / 2);
+            carpets[25].position = new Vector2(carpets[0].sizeDelta.y * 25, slideshow.sizeDelta.y / 2);
+            carpets[26].position = new Vector2(carpets[0].sizeDelta.y * 26, slideshow.sizeDelta.y / 2);
+            carpets[27].position = new Vector2(carpets[0].sizeDelta.y * 27, slideshow.sizeDelta.y / 2);
+
+
+
+        }
+    }
+}

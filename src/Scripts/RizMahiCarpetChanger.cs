@@ -1,0 +1,37 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class RizMahiCarpetChanger : MonoBehaviour
+{
+    public RawImage carpets;
+    public Texture[] texture;
+    public int number;
+    public RawImage esmefarsh;
+    public RawImage esmekalekshen;
+    public RawImage shoneh;
+    public RawImage tarakom;
+    public Texture[] esmefarshha;
+    public Texture esmekalk;
+    public Texture tarakomneveshte;
+    public Texture shonehneeshte;
+    void Start()
+    {
+        esmefarsh.texture = esmefarshha[0];
+        }
+    void Update () {
+        tarakom.texture = tarakomneveshte;
+        shoneh.texture = shonehneeshte;
+        carpets.texture = texture[number];
+        esmekalekshen.texture = esmekalk;
+    }
+    public void changenumber00()
+    {
+        number = 0;
+        esmefarsh.texture = esmefarshha[0];
+    }
+    public void changenumber01()
+    {
+        esmefarsh.texture = esmefarshha[1];
+        number = 1;
+    }
+}
