@@ -115,5 +115,6 @@ public class BottumCircleAnimation : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
+        delbekhah();
     }
 }

@@ -1,0 +1,108 @@
+// The app's scene, built in code as Unity would load it from the scene file: one object of each of the
+// app's scripts, each public field filled as the scene's inspector would.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+
+public class Scene
+{
+    // Items of each array and list: enough for every index that the scripts read.
+    public const int Items = 30;
+    static readonly Dictionary<string, int> itemCounts = new Dictionary<string, int>
+    {
+        { "BottumCircleAnimation.GradiantImage", 25 },
+        { "BottumCircleAnimation.LogoImage", 25 },
+        { "BottumCircleAnimation.Collection_Names", 25 },
+        { "BottumCircleAnimation.Shaneh_Scale", 8 },
+        { "BottumCircleAnimation.Shaneh_Circle", 8 },
+    };
+
+    public Dictionary<string, MonoBehaviour> objects = new Dictionary<string, MonoBehaviour>();
+
+    public Scene()
+    {
+        foreach (Type type in typeof(ShowDetail).Assembly.GetTypes())
+        {
+            if (type.IsSubclassOf(typeof(MonoBehaviour)))
+            {
+                MonoBehaviour script = (MonoBehaviour)Activator.CreateInstance(type);
+                script.name = type.Name;
+                objects[type.Name] = script;
+            }
+        }
+        foreach (MonoBehaviour script in objects.Values)
+        {
+            foreach (FieldInfo field in script.GetType().GetFields())
+            {
+                Fill(script, field);
+            }
+        }
+
+        // The inspector's values without which the scripts can't move.
+        foreach (MonoBehaviour script in objects.Values)
+        {
+            FieldInfo speed = script.GetType().GetField("speed");
+            if (speed != null) speed.SetValue(script, 10f);
+            FieldInfo slideshow = script.GetType().GetField("slideshow");
+            if (slideshow != null) ((RectTransform)slideshow.GetValue(script)).sizeDelta = new Vector2(Screen.width, Screen.height / 6);
+        }
+        Get<TouchTofade>().MoveSpeed = 10f;
+        Get<TouchTofade>().TouchArea.sizeDelta = new Vector2(Screen.width, Screen.height / 2);
+        Get<ExitAndBack>().counter = 3f;
+        Get<BottumCircleAnimation>().NameScale = 6;
+        Get<BottumCircleAnimation>().ShaneScale = 8;
+        Get<TouchToSwipe>().ImageLeft.localPosition = new Vector2(-Screen.width, 0);
+        Get<TouchToSwipe>().ImageRight.localPosition = new Vector2(Screen.width, 0);
+    }
+
+    public T Get<T>() where T : MonoBehaviour
+    {
+        return (T)objects[typeof(T).Name];
+    }
+
+    void Fill(MonoBehaviour script, FieldInfo field)
+    {
+        string name = script.name + "." + field.Name;
+        Type type = field.FieldType;
+        if (typeof(MonoBehaviour).IsAssignableFrom(type))
+        {
+            field.SetValue(script, objects[type.Name]);
+        }
+        else if (type.IsArray && IsPart(type.GetElementType()))
+        {
+            Array items = Array.CreateInstance(type.GetElementType(), Count(name));
+            for (int i = 0; i < items.Length; i++) items.SetValue(Part(type.GetElementType(), name + "[" + i + "]"), i);
+            field.SetValue(script, items);
+        }
+        else if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>) && IsPart(type.GetGenericArguments()[0]))
+        {
+            IList items = (IList)Activator.CreateInstance(type);
+            for (int i = 0; i < Count(name); i++) items.Add(Part(type.GetGenericArguments()[0], name + "[" + i + "]"));
+            field.SetValue(script, items);
+        }
+        else if (IsPart(type))
+        {
+            field.SetValue(script, Part(type, name));
+        }
+    }
+
+    static int Count(string name)
+    {
+        return itemCounts.ContainsKey(name) ? itemCounts[name] : Items;
+    }
+
+    // A RectTransform, Transform, RawImage, CanvasGroup or AudioSource, or a blank Texture for missing art.
+    static bool IsPart(Type type)
+    {
+        return typeof(UnityEngine.Object).IsAssignableFrom(type) && !typeof(MonoBehaviour).IsAssignableFrom(type);
+    }
+
+    static UnityEngine.Object Part(Type type, string name)
+    {
+        UnityEngine.Object part = (UnityEngine.Object)Activator.CreateInstance(type);
+        part.name = name;
+        return part;
+    }
+}
