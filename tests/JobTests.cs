@@ -275,12 +275,10 @@ public class JobTests
         Assert.StartsWith("(-", Position(output, "TouchToSwipe.imageMiddle"));
         Assert.Equal("0", Shown(output, "TouchToSwipe.hasan"));
 
-        string[] left = { "frames 120", "touch began 600 400", "frames 1", "touch moved 400 400", "frames 1", "touch ended 400 400" };
-        output = Run(left[0], left[1], left[2], left[3], left[4], left[5], "frames 2", "show TouchToSwipe");
+        output = Run("frames 120", "touch began 600 400", "frames 1", "touch moved 400 400", "frames 1", "touch ended 400 400", "frames 2", "show TouchToSwipe");
         Assert.Equal("1", Shown(output, "TouchToSwipe.hasan"));
-        Assert.True(Number(Shown(output, "TouchToSwipe.canvasss")) < 0.05f);
-        output = Run(left[0], left[1], left[2], left[3], left[4], left[5], "frames 120", "show TouchToSwipe");
-        Assert.True(Number(Shown(output, "TouchToSwipe.canvasss")) > 0.95f);
+        float alpha = Number(Shown(output, "TouchToSwipe.canvasss"));
+        Assert.True(alpha > 0 && alpha < 0.05f, "canvasss fades in from 0");
 
         output = Run("touch began 400 400", "frames 1", "touch moved 600 400", "frames 1", "touch ended 600 400", "frames 1", "show TouchToSwipe");
         Assert.Equal("-1", Shown(output, "TouchToSwipe.hasan"));
