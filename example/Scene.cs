@@ -1,7 +1,6 @@
 // The app's scene, built in code as Unity would load it from the scene file: one object of each of the
 // app's scripts, each public field filled as the scene's inspector would.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
@@ -9,7 +8,7 @@ using UnityEngine;
 public class Scene
 {
     // Items of each array and list: enough for every index that the scripts read.
-    public const int Items = 30;
+    const int Items = 30;
     static readonly Dictionary<string, int> itemCounts = new Dictionary<string, int>
     {
         { "BottumCircleAnimation.GradiantImage", 25 },
@@ -70,22 +69,23 @@ public class Scene
         {
             field.SetValue(script, objects[type.Name]);
         }
-        else if (type.IsArray && IsPart(type.GetElementType()))
+        else if (IsPart(ItemType(type)))
         {
-            Array items = Array.CreateInstance(type.GetElementType(), Count(name));
-            for (int i = 0; i < items.Length; i++) items.SetValue(Part(type.GetElementType(), name + "[" + i + "]"), i);
-            field.SetValue(script, items);
-        }
-        else if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>) && IsPart(type.GetGenericArguments()[0]))
-        {
-            IList items = (IList)Activator.CreateInstance(type);
-            for (int i = 0; i < Count(name); i++) items.Add(Part(type.GetGenericArguments()[0], name + "[" + i + "]"));
-            field.SetValue(script, items);
+            // An array or list: its items, and the list built from them.
+            Array items = Array.CreateInstance(ItemType(type), Count(name));
+            for (int i = 0; i < items.Length; i++) items.SetValue(Part(ItemType(type), name + "[" + i + "]"), i);
+            field.SetValue(script, type.IsArray ? items : Activator.CreateInstance(type, items));
         }
         else if (IsPart(type))
         {
             field.SetValue(script, Part(type, name));
         }
+    }
+
+    static Type ItemType(Type type)
+    {
+        if (type.IsArray) return type.GetElementType();
+        return type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>) ? type.GetGenericArguments()[0] : null;
     }
 
     static int Count(string name)
@@ -96,7 +96,7 @@ public class Scene
     // A RectTransform, Transform, RawImage, CanvasGroup or AudioSource, or a blank Texture for missing art.
     static bool IsPart(Type type)
     {
-        return typeof(UnityEngine.Object).IsAssignableFrom(type) && !typeof(MonoBehaviour).IsAssignableFrom(type);
+        return type != null && typeof(UnityEngine.Object).IsAssignableFrom(type) && !typeof(MonoBehaviour).IsAssignableFrom(type);
     }
 
     static UnityEngine.Object Part(Type type, string name)
