@@ -49,6 +49,7 @@ public class Scene
         }
         Get<TouchTofade>().MoveSpeed = 10f;
         Get<TouchTofade>().TouchArea.sizeDelta = new Vector2(Screen.width, Screen.height / 2);
+        Get<TouchTofade>().TouchArea.position = new Vector2(Screen.width / 2, Screen.height / 4);
         Get<ExitAndBack>().counter = 3f;
         Get<BottumCircleAnimation>().NameScale = 6;
         Get<BottumCircleAnimation>().ShaneScale = 8;

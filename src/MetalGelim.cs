@@ -15,7 +15,7 @@ public class MetalGelim : MonoBehaviour {
 
 	void Update () {
 
-		contect.sizeDelta = new Vector2 (carpets[0].sizeDelta.y*4,slideshow.sizeDelta.y);
+		contect.sizeDelta = new Vector2 (carpets[0].sizeDelta.y*5,slideshow.sizeDelta.y);
 		
 		carpets[0].sizeDelta = new Vector2 (slideshow.sizeDelta.y, slideshow.sizeDelta.y);
 		carpets[1].sizeDelta = new Vector2 (slideshow.sizeDelta.y, slideshow.sizeDelta.y);

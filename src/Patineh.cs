@@ -17,7 +17,7 @@ public class Patineh : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        contect.sizeDelta = new Vector2(carpets[0].sizeDelta.y * 6, slideshow.sizeDelta.y);
+        contect.sizeDelta = new Vector2(carpets[0].sizeDelta.y * 5, slideshow.sizeDelta.y);
         carpets[0].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
         carpets[1].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
         carpets[2].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);

@@ -101,6 +101,14 @@ public class JobTests
         output = Run("tap ShowDetail.DoBrand", "frames 300", "tap ShowDetail.SelectTehran", "frames 300", "show BrandButtomPosition");
         Assert.Equal("(540, 480)", Position(output, "BrandButtomPosition.Tehran"));
         Assert.StartsWith("(2160, ", Position(output, "BrandButtomPosition.Obtania"));
+
+        // The brand button again, from a brand's detail: both brands return to their places.
+        foreach (string select in new[] { "SelectObtania", "SelectTehran" })
+        {
+            output = Run("tap ShowDetail." + select, "frames 300", "tap ShowDetail.DoBrand", "frames 300", "show BrandButtomPosition");
+            Assert.Equal("(720, 640)", Position(output, "BrandButtomPosition.Obtania"));
+            Assert.Equal("(720, 1280)", Position(output, "BrandButtomPosition.Tehran"));
+        }
     }
 
     [Fact]
@@ -173,14 +181,13 @@ public class JobTests
     [Fact]
     public void EachGalleryLaysOutItsThumbnailStrip()
     {
-        // Each gallery class: its thumbnails and the multiple of its content's width; the slideshow is 320 high.
-        var galleries = new (string name, int thumbnails, int multiple)[]
+        // Each gallery class and its thumbnails, which its content's width holds; the slideshow is 320 high.
+        var galleries = new (string name, int thumbnails)[]
         {
-            ("Baby", 14, 14), ("Fakhte", 15, 15), ("Golestan", 28, 28), ("Haibalk", 12, 12), ("Kerman", 7, 7),
-            ("Mahoor", 6, 7), ("MetalGelim", 5, 4), ("Modern", 27, 27), ("ObtaniaMode", 16, 16), ("Oranos", 7, 7),
-            ("Paradise", 10, 10), ("Pars1", 9, 9), ("Pars2", 8, 8), ("Patineh", 5, 6), ("Pazirik", 13, 13),
-            ("Naghshine", 25, 25), ("Rizmahi", 2, 2), ("Sheyda", 8, 28), ("Silver", 6, 7), ("Tandis", 12, 12),
-            ("Weldenor", 12, 11), ("Zarin", 5, 5),
+            ("Baby", 14), ("Fakhte", 15), ("Golestan", 28), ("Haibalk", 12), ("Kerman", 7), ("Mahoor", 6),
+            ("MetalGelim", 5), ("Modern", 27), ("ObtaniaMode", 16), ("Oranos", 7), ("Paradise", 10), ("Pars1", 9),
+            ("Pars2", 8), ("Patineh", 5), ("Pazirik", 13), ("Naghshine", 25), ("Rizmahi", 2), ("Sheyda", 8),
+            ("Silver", 6), ("Tandis", 12), ("Weldenor", 12), ("Zarin", 5),
         };
         List<string> commands = new List<string> { "frames 2" };
         foreach (var gallery in galleries) commands.Add("show " + gallery.name);
@@ -191,7 +198,7 @@ public class JobTests
             {
                 Assert.Equal("position (" + i * 320 + ", 160) size (320, 320)", Shown(output, gallery.name + ".carpets[" + i + "]"));
             }
-            Assert.Equal("(" + gallery.multiple * 320 + ", 320)", Size(output, gallery.name + ".contect"));
+            Assert.Equal("(" + gallery.thumbnails * 320 + ", 320)", Size(output, gallery.name + ".contect"));
         }
     }
 
@@ -258,6 +265,7 @@ public class JobTests
         Assert.Equal("CarpetAddedNumber.WeldenorCollection[1]", Shown(output, "CarpetAddedNumber.MainTexture"));
         Assert.Equal("CarpetAddedNumber.WeldenorCollection[2]", Shown(output, "CarpetAddedNumber.SwtichableImage"));
 
+        // Touches are screen pixels: the area's right half (x over 540) counts too.
         output = Run(right[0], right[1], right[2], "frames 60", "touch began 600 400", "frames 1", "touch moved 400 400", "frames 60", "show TouchTofade", "show CarpetAddedNumber");
         Assert.Equal("0", Shown(output, "TouchTofade.hasan"));
         Assert.Equal("CarpetAddedNumber.WeldenorCollection[0]", Shown(output, "CarpetAddedNumber.MainTexture"));
@@ -271,8 +279,9 @@ public class JobTests
     [Fact]
     public void ThreePictureSwipe()
     {
-        string output = Run("touch began 600 400", "frames 1", "touch moved 400 400", "frames 1", "touch moved 300 400", "frames 30", "show TouchToSwipe");
-        Assert.StartsWith("(-", Position(output, "TouchToSwipe.imageMiddle"));
+        // Held after a drag of 300 px to the left, the middle picture settles under the finger.
+        string output = Run("touch began 600 400", "frames 1", "touch moved 500 400", "frames 1", "touch moved 400 400", "frames 1", "touch moved 300 400", "frames 300", "show TouchToSwipe");
+        Assert.Equal("(-300, 0)", Position(output, "TouchToSwipe.imageMiddle"));
         Assert.Equal("0", Shown(output, "TouchToSwipe.hasan"));
 
         output = Run("frames 120", "touch began 600 400", "frames 1", "touch moved 400 400", "frames 1", "touch ended 400 400", "frames 2", "show TouchToSwipe");

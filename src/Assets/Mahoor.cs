@@ -13,7 +13,7 @@ public class Mahoor : MonoBehaviour
     }
     void Update()
     {
-        contect.sizeDelta = new Vector2(carpets[0].sizeDelta.y * 7, slideshow.sizeDelta.y);
+        contect.sizeDelta = new Vector2(carpets[0].sizeDelta.y * 6, slideshow.sizeDelta.y);
 
         carpets[0].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
         carpets[1].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);

@@ -13,6 +13,8 @@ public class ShowDetail : MonoBehaviour {
      public void DoBrand()
     {
         brand.IsBrand=true;
+        brand.isObtania = false;
+        brand.isTehran = false;
     }
     public void SelectObtania()
     {

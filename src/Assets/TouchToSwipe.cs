@@ -106,21 +106,21 @@ public class TouchToSwipe : MonoBehaviour {
 
                     break;
                 case TouchPhase.Moved:
+                    direction = touch.position - startPos;
                     if (SwiftRight)
                     {
 
-                        xx = new Vector2(imageMiddle.localPosition.x + direction.x, imageMiddle.position.y + direction.y);
-                        yy = new Vector2(ImageLeft.localPosition.x + direction.x, ImageLeft.position.y + direction.y);
+                        xx = new Vector2(direction.x, imageMiddle.position.y + direction.y);
+                        yy = new Vector2(LeftImageStartPos.x + direction.x, ImageLeft.position.y + direction.y);
                         
                     }
                     if (SwiftLeft)
                     {
-                        xx = new Vector2(imageMiddle.localPosition.x + direction.x, imageMiddle.position.y + direction.y);
-                        zz = new Vector2(ImageRight.localPosition.x +direction.x, ImageRight.position.y + direction.y);
+                        xx = new Vector2(direction.x, imageMiddle.position.y + direction.y);
+                        zz = new Vector2(RightImagePos.x + direction.x, ImageRight.position.y + direction.y);
                     }
                     CurrentPos = touch.position;
                     //if y or x is great then choos their direction
-                    direction = touch.position - startPos;
                     directionChoosen = true;
 
                     if (direction.x > 10 && !SwiftLeft)

@@ -113,7 +113,7 @@ public class TouchTofade : MonoBehaviour {
             isTouch = true;
             Touch touch = Input.GetTouch(0);
             //a condition to specify the area to go on touch controllar
-            if (areaRect.Contains(touch.position))
+            if (RectTransformUtility.RectangleContainsScreenPoint(TouchArea, touch.position))
             {
                 Debug.Log("inside");
                 switch (touch.phase)

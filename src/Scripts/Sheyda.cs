@@ -13,7 +13,7 @@ void Start()
 // Update is called once per frame
 void Update()
 {
-    contect.sizeDelta = new Vector2(carpets[0].sizeDelta.y * 28, slideshow.sizeDelta.y);
+    contect.sizeDelta = new Vector2(carpets[0].sizeDelta.y * 8, slideshow.sizeDelta.y);
     carpets[0].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
     carpets[1].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);
     carpets[2].sizeDelta = new Vector2(slideshow.sizeDelta.y, slideshow.sizeDelta.y);

@@ -54,10 +54,19 @@ namespace UnityEngine
     {
         public Vector2 sizeDelta;
 
-        // The rectangle that the object covers, its pivot at its lower-left corner.
+        // The rectangle that the object covers, around its pivot at its centre (Unity's default).
         public Rect rect
         {
-            get { return new Rect(0, 0, sizeDelta.x, sizeDelta.y); }
+            get { return new Rect(-sizeDelta.x / 2, -sizeDelta.y / 2, sizeDelta.x, sizeDelta.y); }
+        }
+    }
+
+    public static class RectTransformUtility
+    {
+        // With no parents or canvas scale here, a screen point is in the object's rect around its position.
+        public static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint)
+        {
+            return rect.rect.Contains(new Vector2(screenPoint.x - rect.position.x, screenPoint.y - rect.position.y));
         }
     }
 

@@ -13,7 +13,7 @@ public class Weldenor : MonoBehaviour
 	}
 	void Update ()
 	{
-		contect.sizeDelta = new Vector2 (carpets[0].sizeDelta.y * 11, slideshow.sizeDelta.y);
+		contect.sizeDelta = new Vector2 (carpets[0].sizeDelta.y * 12, slideshow.sizeDelta.y);
 		carpets[0].sizeDelta = new Vector2 (slideshow.sizeDelta.y, slideshow.sizeDelta.y);
 		carpets[1].sizeDelta = new Vector2 (slideshow.sizeDelta.y, slideshow.sizeDelta.y);
 		carpets[2].sizeDelta = new Vector2 (slideshow.sizeDelta.y, slideshow.sizeDelta.y);
