@@ -66,7 +66,7 @@ namespace UnityEngine
         // With no parents or canvas scale here, a screen point is in the object's rect around its position.
         public static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint)
         {
-            return rect.rect.Contains(screenPoint - (Vector2)rect.position);
+            return rect.rect.Contains(screenPoint - rect.position);
         }
     }
 
