@@ -1,4 +1,4 @@
-// One test a job of ../shared/JOBS.md, through the host program's scene and commands, then the error
+// One test for each of the app's jobs, through the host program's scene and commands, then the error
 // paths that the jobs' own code checks.
 using System;
 using System.Collections.Generic;
